@@ -1338,11 +1338,11 @@ namespace capabilities_1_3_0.wms
 		/// </summary>
 		private void SetCollectionParents()
 		{
-		// Every constructor must call this. The collection fields are created by their
-		// initializers before any constructor body runs, but each starts with no parent. An
-		// enumerator taken from a collection whose parent was never set fails on its first
-		// MoveNext, because that reads parent.xxxCount.
-		Mytype2s.Parent = this;
+			// Every constructor must call this. The collection fields are created by their
+			// initializers before any constructor body runs, but each starts with no parent. An
+			// enumerator taken from a collection whose parent was never set fails on its first
+			// MoveNext, because that reads parent.xxxCount.
+			Mytype2s.Parent = this;
 			Myhrefs.Parent = this;
 			Myroles.Parent = this;
 			Myarcroles.Parent = this;
@@ -1350,7 +1350,7 @@ namespace capabilities_1_3_0.wms
 			Myshows.Parent = this;
 			Myactuates.Parent = this;
 		
-	} // SetCollectionParents
+		} // SetCollectionParents
 
 	} // OnlineResourceType 
 } // capabilities_1_3_0.wms 
